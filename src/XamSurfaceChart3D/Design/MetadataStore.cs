@@ -11,6 +11,8 @@ using Microsoft.Windows.Design;
 using System.Diagnostics;
 using System.Linq;
 
+[assembly: ProvideMetadata(typeof(Infragistics.Controls.Charts.XamSurfaceChart3DDesign.MetadataStore))]
+
 namespace Infragistics.Controls.Charts.XamSurfaceChart3DDesign
 {
 	internal class MetadataStore : IProvideAttributeTable

@@ -1,0 +1,10 @@
+// Stand-in for the chart assembly's Infragistics.Controls.Charts.Chart3DMouseEventArgs: its name, for the design-time metadata.
+namespace Infragistics.Controls.Charts
+{
+	/// <summary>
+	/// The data of a mouse event over the chart.
+	/// </summary>
+	public class Chart3DMouseEventArgs
+	{
+	}
+}
