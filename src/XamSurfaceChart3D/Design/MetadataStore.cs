@@ -21,9 +21,9 @@ namespace Infragistics.Controls.Charts.XamSurfaceChart3DDesign
 		/// List of fields could hold value on the 
 		/// constructor of "ToolboxBrowsableAttribute"
 		/// </summary>
-		static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+		static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
 		static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-		static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+		static byte _toolBoxBrowsableBehavior_Disabled = 2;
 
 
 		/// <summary>
@@ -70,11 +70,11 @@ namespace Infragistics.Controls.Charts.XamSurfaceChart3DDesign
 
 				else if (hideFromToolbox)
 					enumValue = Enum.ToObject(
-						ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+						ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
 				
 				else
 					enumValue = Enum.ToObject(
-						ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+						ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
 
 				if (enumValue != null)
 					toolboxBrowsableAttr = (Attribute)Activator.CreateInstance(
