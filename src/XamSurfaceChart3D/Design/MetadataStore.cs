@@ -100,8 +100,8 @@ namespace Infragistics.Controls.Charts.XamSurfaceChart3DDesign
 		{
 			get
 			{
-				var ToolboxName = System.Diagnostics.Process.GetCurrentProcess().MainModule.ModuleName;
-				Boolean isVS = ToolboxName.Equals("devenv.exe");
+				var processModuleName = System.Diagnostics.Process.GetCurrentProcess().MainModule.ModuleName;
+				Boolean isVS = processModuleName.Equals("devenv.exe");
 				Boolean supportsToolboxBrowsableBehavior = 
 					MetadataStore.ToolboxBrowsableBehaviorType != null;
 
